@@ -354,7 +354,9 @@ namespace GardaNo._0.Data
                                         }
                                         else if (eepAddr == 0x190)
                                         {
-                                            if (infoBuffer1[0] != 0xFF)
+                                            // Byte 0 is the inverted scan mask, which is 0xFF when channels 1 to 8 are all out of
+                                            // the scan list, so the empty test looks at the priority type.
+                                            if (infoBuffer1[2] != 0xFF)
                                                 explainSystemData3(infoBuffer1);
                                         }
                                         else if (eepAddr == 0x198)
