@@ -381,6 +381,7 @@ namespace GardaNo._0.Data
                     dat.dataSysInfor.PF1Long = temp.dataSysInfor.PF1Long;
                     dat.dataSysInfor.PF2Short = temp.dataSysInfor.PF2Short;
                     dat.dataSysInfor.PF2Long = temp.dataSysInfor.PF2Long;
+                    dat.dataSysInfor.InsertInfo = temp.dataSysInfor.InsertInfo;
 
                     dat.dataDtmf.SpeedSendDtmf = temp.dataDtmf.SpeedSendDtmf;
                     dat.dataDtmf.DtmfPreloadTime = temp.dataDtmf.DtmfPreloadTime; 
@@ -396,7 +397,6 @@ namespace GardaNo._0.Data
                     dat.dataDtmf.OffLineWord = temp.dataDtmf.OffLineWord;
                     dat.dataDtmf.RemoteKillWord = temp.dataDtmf.RemoteKillWord;
 
-                    // InsertInfo is read into temp but not copied to dat here.
                     dat.dataDtmf.Storage1 = temp.dataDtmf.Storage1;
                     dat.dataDtmf.Storage2 = temp.dataDtmf.Storage2;
                     dat.dataDtmf.Storage3 = temp.dataDtmf.Storage3;

@@ -1,0 +1,103 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GardaNo._0.Data;
+using Xunit;
+
+namespace GardaNo._0.Tests
+{
+    public class EditDialogTests
+    {
+        private static object Field(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static int messagesClosed;
+
+        // Shows the dialog modally as FormMain does, sets one control's property, clicks button,
+        // and clicks Cancel if the dialog is still open after that. Message boxes shown by the
+        // click are closed and counted in messagesClosed.
+        private static DialogResult Run(Form form, string control, string property, object value, string button)
+        {
+            messagesClosed = 0;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open.GetType().Name.Contains("MessageBox"))
+                    {
+                        open.Close();
+                        messagesClosed++;
+                    }
+                }
+            };
+            Timer actor = new Timer { Interval = 100 };
+            actor.Tick += (s, e) =>
+            {
+                actor.Stop();
+                object c = Field(form, control);
+                c.GetType().GetProperty(property).SetValue(c, value);
+                closer.Start();
+                ((Button)Field(form, button)).PerformClick();
+                closer.Stop();
+                if (form.DialogResult == DialogResult.None)
+                {
+                    ((Button)Field(form, "btn_Cancel")).PerformClick();
+                }
+            };
+            actor.Start();
+            DialogResult result = form.ShowDialog();
+            form.Dispose();
+            return result;
+        }
+
+        [Theory]
+        [InlineData("btn_OK", 9)]
+        [InlineData("btn_Cancel", 5)]
+        public void SystemInfoDialogWritesOnOkOnly(string button, int sql)
+        {
+            DataSystemInfo data = new DataSystemInfo { Tail = 6, VoxDelay = -5 };
+            Run(new FormSystemInfo(data), "nUD_Sql", "Value", 9m, button);
+            Assert.Equal(sql, data.Sql);
+            Assert.Equal(6, data.Tail);
+            Assert.Equal(-5, data.VoxDelay);
+        }
+
+        [Theory]
+        [InlineData("btn_OK", "A*#9")]
+        [InlineData("btn_Cancel", "123")]
+        public void DTMFDialogWritesOnOkOnly(string button, string idWord)
+        {
+            DataDTMF data = new DataDTMF { Storage8 = "0D", AutoResponse = 3 };
+            Run(new FormDTMFInfo(data), "tB_IDWord", "Text", "A*#9", button);
+            Assert.Equal(idWord, data.IDWord);
+            Assert.Equal("0D", data.Storage8);
+            Assert.Equal(3, data.AutoResponse);
+        }
+
+        [Theory]
+        [InlineData("tB_OffLineWord", "12E")]
+        [InlineData("tB_Storage3", "12*")]
+        public void DTMFDialogRefusesACharacterOutsideTheSetAndStaysOpen(string box, string text)
+        {
+            DataDTMF data = new DataDTMF();
+            DialogResult result = Run(new FormDTMFInfo(data), box, "Text", text, "btn_OK");
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Equal(1, messagesClosed);
+            Assert.Equal("", data.OffLineWord);
+            Assert.Equal("", data.Storage3);
+        }
+
+        [Theory]
+        [InlineData("btn_OK", "新的文字")]
+        [InlineData("btn_Cancel", "旧")]
+        public void InsertTextDialogWritesOnOkOnly(string button, string text)
+        {
+            DataSystemInfo data = new DataSystemInfo { InsertInfo = "旧" };
+            Run(new FormInsetInfo(data), "tB_InsertInfo", "Text", "新的文字", button);
+            Assert.Equal(text, data.InsertInfo);
+        }
+    }
+}
