@@ -724,6 +724,7 @@ namespace GardaNo._0
             resources.ApplyResources(this.cbB_SubAudioEncoder, "cbB_SubAudioEncoder");
             this.cbB_SubAudioEncoder.Name = "cbB_SubAudioEncoder";
             this.cbB_SubAudioEncoder.Tag = "2";
+            this.cbB_SubAudioEncoder.Leave += new System.EventHandler(this.cbB_SubAudioDecoder_Leave);
             // 
             // cbB_Power
             // 
