@@ -1303,8 +1303,8 @@ namespace GardaNo._0
                                 if (value[4] == 'I' || value[4] == 'N')
                                 {
                                     UpdateCTSCDS(ID_Channel, (string)comboBox.Tag, value);
+                                    return;
                                 }
-                                return;
                             }
                         }
 

@@ -94,6 +94,7 @@ namespace GardaNo._0.Tests
 
             Timer timer = CloseMessageBoxes();
             Leave(rx, "480");
+            Assert.Equal("430.00000", rx.Text);
             Leave(rx, "43a");
             timer.Stop();
             Assert.Equal("430.00000", rx.Text);
@@ -120,6 +121,8 @@ namespace GardaNo._0.Tests
             Assert.Equal("72.0", decoder.Text);
 
             Leave(decoder, "D9");
+            Assert.Equal("67.0", decoder.Text);
+            Leave(decoder, "D023X");
             Assert.Equal("67.0", decoder.Text);
             Leave(decoder, "300");
             Assert.Equal("67.0", decoder.Text);
