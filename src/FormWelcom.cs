@@ -1,8 +1,38 @@
-// SKELETON: placeholder until the real form is written
+using System;
+using System.Windows.Forms;
+
 namespace GardaNo._0
 {
-    public partial class FormWelcom : System.Windows.Forms.Form
+    public partial class FormWelcom : Form
     {
-        
+        private String lang = null;
+
+        public FormWelcom()
+        {
+            InitializeComponent();
+            lang = Properties.Settings.Default.lang;
+        }
+
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            // Only Yes lets FormMain start; Cancel or closing the window ends the program.
+            if (tB_PassWord.Text == Properties.Settings.Default.passWord)
+            {
+                this.DialogResult = DialogResult.Yes;
+            }
+            else
+            {
+                if (lang == "Chinese")
+                {
+                    MessageBox.Show("密码错误!", "提示", MessageBoxButtons.OK);
+                }
+                else
+                {
+                    MessageBox.Show("Wrong password!", "Tips", MessageBoxButtons.OK);
+                }
+                tB_PassWord.Text = "";
+                tB_PassWord.Focus();
+            }
+        }
     }
 }
