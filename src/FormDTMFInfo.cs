@@ -68,6 +68,7 @@ namespace GardaNo._0
 
         private void btn_OK_Click(object sender, EventArgs e)
         {
+            FormSystemInfo.takeTypedValues(tableLayoutPanel1);
             // A refused word keeps the dialog open and leaves data as it was.
             if (!(checkWord(tB_IDWord, label_IDWord, wordChars)
                 && checkWord(tB_OnLineWord, label_OnLineWord, wordChars)

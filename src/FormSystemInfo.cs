@@ -43,8 +43,26 @@ namespace GardaNo._0
             nUD_PF2Long.Value = data.PF2Long;
         }
 
+        /// <summary>
+        /// Under Mono a NumericUpDown that showed 0 can show the digits typed into it without
+        /// taking them into Value; this takes each box's text into Value, within its range.
+        /// </summary>
+        internal static void takeTypedValues(Control panel)
+        {
+            foreach (Control control in panel.Controls)
+            {
+                NumericUpDown box = control as NumericUpDown;
+                decimal typed;
+                if (box != null && decimal.TryParse(box.Text, out typed))
+                {
+                    box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, typed));
+                }
+            }
+        }
+
         private void btn_OK_Click(object sender, EventArgs e)
         {
+            takeTypedValues(tableLayoutPanel1);
             data.Sql = (int)nUD_Sql.Value;
             data.Voice = (int)nUD_Voice.Value;
             data.Beep = (int)nUD_Beep.Value;

@@ -55,12 +55,13 @@ namespace GardaNo._0.Tests
 
         [Theory]
         [InlineData("btn_OK", 9)]
-        [InlineData("btn_Cancel", 5)]
-        public void SystemInfoDialogWritesOnOkOnly(string button, int sql)
+        [InlineData("btn_Cancel", 0)]
+        public void SystemInfoDialogWritesOnOkOnly(string button, int alarm)
         {
+            // Typed as a user does: the box shows 0 before.
             DataSystemInfo data = new DataSystemInfo { Tail = 6, VoxDelay = -5 };
-            Run(new FormSystemInfo(data), "nUD_Sql", "Value", 9m, button);
-            Assert.Equal(sql, data.Sql);
+            Run(new FormSystemInfo(data), "nUD_TOTAlarm", "Text", "9", button);
+            Assert.Equal(alarm, data.TOTAlarm);
             Assert.Equal(6, data.Tail);
             Assert.Equal(-5, data.VoxDelay);
         }
