@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace GardaNo._0
@@ -9,8 +11,10 @@ namespace GardaNo._0
 
         public FormWelcom()
         {
-            InitializeComponent();
             lang = Properties.Settings.Default.lang;
+            // FormMain shows this before it applies the chosen language, so the texts take it here.
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(lang == "Chinese" ? "zh-CN" : "en-US");
+            InitializeComponent();
         }
 
         private void btn_OK_Click(object sender, EventArgs e)
