@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using GardaNo._0.Data;
 using Xunit;
 
@@ -90,6 +92,33 @@ namespace GardaNo._0.Tests
                 }
                 Assert.Equivalent(data.dataSysInfor, read.bufForData.dataSysInfor, true);
                 Assert.Equivalent(data.dataDtmf, read.bufForData.dataDtmf, true);
+            }
+        }
+
+        private static FormProgressBar Transfer(string text, string port, DataApplication data)
+        {
+            FormProgressBar form = new FormProgressBar(data) { Text = text, portName = port };
+            // A failure's message box is closed, so a failure fails the test instead of waiting.
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
+            closer.Start();
+            form.ShowDialog();
+            closer.Stop();
+            return form;
+        }
+
+        [Fact]
+        public void ProgressDialogReadKeepsTheModelSoTheReadDataWritesAgain()
+        {
+            using (Radio radio = new Radio("GN-16"))
+            {
+                DataApplication data = new DataApplication { model = "GN-16" };
+                data.dataSysInfor.InsertInfo = "AB";
+                Assert.Equal(DialogResult.OK, Transfer("Write", radio.PortName, data).DialogResult);
+                FormProgressBar read = Transfer("读频", radio.PortName, new DataApplication { model = "GN-16" });
+                Assert.Equal(DialogResult.OK, read.DialogResult);
+                Assert.Equal("AB", read.appData.dataSysInfor.InsertInfo);
+                Assert.Equal(DialogResult.OK, Transfer("写频", radio.PortName, read.appData).DialogResult);
             }
         }
 
