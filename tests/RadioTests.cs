@@ -64,6 +64,11 @@ namespace GardaNo._0.Tests
             ch = data.dataChannelInfor[15];
             ch.RxFreq = "436.12500"; ch.TxFreq = "435.10000"; ch.RxCtsDcs = "D754I"; ch.TxCtsDcs = "123.0";
             ch.PowerMode = 1; ch.OptSignal = 1; ch.PttID = 2; ch.BusyLock = 1; ch.SqueryMode = 2; ch.AutoCall = 3;
+            for (int n = 1; n < 8; n++)
+            {
+                // Channels 1 to 8 all out of the scan list: the scan mask byte of system block 3 is then 0xFF.
+                data.dataChannelInfor[n].ScanAdd = 0;
+            }
             DataSystemInfo sys = data.dataSysInfor;
             sys.ToT = 10; sys.TOTAlarm = 2; sys.ToTResume = 3; sys.TOTKeyAgain = 1; sys.Sql = 7; sys.VoxLv = 4; sys.VoxDelay = 2; sys.Save = 0;
             sys.Beep = 0; sys.Voice = 2; sys.LowBattAlarm = 0; sys.Emphasis = 0; sys.Tail = 3;
