@@ -20,26 +20,6 @@ namespace GardaNo._0.Tests
             typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        // Closes the MessageBox that a refused value shows, which is modal under Mono.
-        private static Timer CloseMessageBoxes()
-        {
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += delegate
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (form.GetType().Name.Contains("MessageBox"))
-                    {
-                        form.Close();
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         private static FormChannelEdit OpenEditor(DataChannelInfo[] channels, int row)
         {
             // The channel window is used only by Add/Modify, which these tests don't click.
@@ -92,7 +72,7 @@ namespace GardaNo._0.Tests
             Assert.Equal("440.10000", tx.Text);
             Assert.Equal("435.00625", rx.Text);
 
-            Timer timer = CloseMessageBoxes();
+            Timer timer = MessageBoxes.CloseWhileOpen();
             Leave(rx, "480");
             Assert.Equal("430.00000", rx.Text);
             Leave(rx, "43a");

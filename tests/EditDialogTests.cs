@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GardaNo._0.Data;
@@ -13,33 +12,18 @@ namespace GardaNo._0.Tests
             return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        private static int messagesClosed;
-
         // Shows the dialog modally as FormMain does, sets one control's property, clicks button,
         // and clicks Cancel if the dialog is still open after that. Message boxes shown by the
-        // click are closed and counted in messagesClosed.
+        // click are closed and counted in MessageBoxes.Closed.
         private static DialogResult Run(Form form, string control, string property, object value, string button)
         {
-            messagesClosed = 0;
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (open.GetType().Name.Contains("MessageBox"))
-                    {
-                        open.Close();
-                        messagesClosed++;
-                    }
-                }
-            };
             Timer actor = new Timer { Interval = 100 };
             actor.Tick += (s, e) =>
             {
                 actor.Stop();
                 object c = Field(form, control);
                 c.GetType().GetProperty(property).SetValue(c, value);
-                closer.Start();
+                Timer closer = MessageBoxes.CloseWhileOpen();
                 ((Button)Field(form, button)).PerformClick();
                 closer.Stop();
                 if (form.DialogResult == DialogResult.None)
@@ -86,7 +70,7 @@ namespace GardaNo._0.Tests
             DataDTMF data = new DataDTMF();
             DialogResult result = Run(new FormDTMFInfo(data), box, "Text", text, "btn_OK");
             Assert.Equal(DialogResult.Cancel, result);
-            Assert.Equal(1, messagesClosed);
+            Assert.Equal(1, MessageBoxes.Closed);
             Assert.Equal("", data.OffLineWord);
             Assert.Equal("", data.Storage3);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using GardaNo._0.Data;
@@ -104,9 +103,7 @@ namespace GardaNo._0.Tests
         {
             FormProgressBar form = new FormProgressBar(data) { Text = text, portName = port };
             // A failure's message box is closed, so a failure fails the test instead of waiting.
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
-            closer.Start();
+            System.Windows.Forms.Timer closer = MessageBoxes.CloseWhileOpen();
             form.ShowDialog();
             closer.Stop();
             return form;

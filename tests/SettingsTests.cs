@@ -22,19 +22,7 @@ namespace GardaNo._0.Tests
         // Clicks OK through the form's own handler; a message box it shows is closed by a timer.
         private static void ClickOK(Form form)
         {
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        f.Close();
-                    }
-                }
-            };
-            timer.Start();
+            Timer timer = MessageBoxes.CloseWhileOpen();
             try
             {
                 form.GetType().GetMethod("btn_OK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
