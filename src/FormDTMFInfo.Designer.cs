@@ -408,7 +408,6 @@ namespace GardaNo._0
             // 
             // btn_OK
             // 
-            this.btn_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             resources.ApplyResources(this.btn_OK, "btn_OK");
             this.btn_OK.Name = "btn_OK";
             this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);

@@ -83,7 +83,6 @@ namespace GardaNo._0
                 && checkWord(tB_Storage7, label_Storage7, storageChars)
                 && checkWord(tB_Storage8, label_Storage8, storageChars)))
             {
-                this.DialogResult = DialogResult.None;
                 return;
             }
             data.SpeedSendDtmf = (int)nUD_SpeedSendDtmf.Value;
@@ -107,6 +106,7 @@ namespace GardaNo._0
             data.Storage6 = tB_Storage6.Text;
             data.Storage7 = tB_Storage7.Text;
             data.Storage8 = tB_Storage8.Text;
+            this.DialogResult = DialogResult.OK;
         }
     }
 }

@@ -37,11 +37,12 @@ namespace GardaNo._0
         private void FormMain_Load(object sender, EventArgs e)
         {
             // The main window stays hidden until Setting.xml is read and any password check
-            // passes; Close on either failure ends the app without it ever showing.
+            // passes; a Close queued on either failure ends the app, once Load has returned,
+            // without it ever showing.
             this.Visible = false;
             if ( getSettingFile() == false)
             {
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
                 return;
             }
             // Any non-empty saved password shows the welcome dialog, and only a Yes result from it
@@ -51,7 +52,7 @@ namespace GardaNo._0
                 FormWelcom formWelcom = new FormWelcom();
                 if (formWelcom.ShowDialog() != DialogResult.Yes)
                 {
-                    Close();
+                    BeginInvoke(new MethodInvoker(Close));
                     return;
                 }
             }

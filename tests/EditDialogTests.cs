@@ -62,17 +62,42 @@ namespace GardaNo._0.Tests
             Assert.Equal(3, data.AutoResponse);
         }
 
+        // As a user does: a refused OK, its message box closed; then, on a later tick, the word
+        // corrected and OK again. What was typed beside the refused word is kept.
         [Theory]
         [InlineData("tB_OffLineWord", "12E")]
         [InlineData("tB_Storage3", "12*")]
         public void DTMFDialogRefusesACharacterOutsideTheSetAndStaysOpen(string box, string text)
         {
             DataDTMF data = new DataDTMF();
-            DialogResult result = Run(new FormDTMFInfo(data), box, "Text", text, "btn_OK");
-            Assert.Equal(DialogResult.Cancel, result);
-            Assert.Equal(1, MessageBoxes.Closed);
-            Assert.Equal("", data.OffLineWord);
-            Assert.Equal("", data.Storage3);
+            FormDTMFInfo form = new FormDTMFInfo(data);
+            int refused = -1;
+            Timer actor = new Timer { Interval = 100 };
+            actor.Tick += (s, e) =>
+            {
+                TextBox tB = (TextBox)Field(form, box);
+                if (refused < 0)
+                {
+                    ((TextBox)Field(form, "tB_IDWord")).Text = "12AB*#";
+                    tB.Text = text;
+                    Timer closer = MessageBoxes.CloseWhileOpen();
+                    ((Button)Field(form, "btn_OK")).PerformClick();
+                    closer.Stop();
+                    refused = MessageBoxes.Closed;
+                    return;
+                }
+                actor.Stop();
+                tB.Text = "12";
+                ((Button)Field(form, "btn_OK")).PerformClick();
+            };
+            actor.Start();
+            DialogResult result = form.ShowDialog();
+            actor.Stop();
+            form.Dispose();
+            Assert.Equal(1, refused);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("12", box == "tB_OffLineWord" ? data.OffLineWord : data.Storage3);
+            Assert.Equal("12AB*#", data.IDWord);
         }
 
         [Theory]
