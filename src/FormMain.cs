@@ -105,9 +105,10 @@ namespace GardaNo._0
         private Boolean getSettingFile()   // Details  in Setting.xml
         {
             String      str = System.AppDomain.CurrentDomain.BaseDirectory + @"Setting.xml";
+            XmlReader   xmlDoc = null;
             try
             {
-                XmlReader   xmlDoc = XmlReader.Create(str);
+                xmlDoc = XmlReader.Create(str);
                 while (xmlDoc.Read())
                 {
                     String  tmpCurrentElementName = xmlDoc.Name;
@@ -122,6 +123,10 @@ namespace GardaNo._0
             }
             catch
             {
+                if (xmlDoc != null)
+                {
+                    xmlDoc.Close();
+                }
                 if (lang == "Chinese")
                 {
                     MessageBox.Show("缺少Setting.xml文件!", "提示", MessageBoxButtons.OK);
@@ -160,10 +165,11 @@ namespace GardaNo._0
             if( openFiledialog.ShowDialog() == DialogResult.OK)
             {
                 String str = openFiledialog.FileName;
-                filePath = str;
                 FileTools   fileTools = new FileTools();
                 if (fileTools.read(str, dataApplication) == true)
                 {
+                    // Only a file that was read becomes the one that Save writes to.
+                    filePath = str;
                     instanceFormChInfo.LoadData(dataApplication.dataChannelInfor);
                 }
                 else

@@ -1,6 +1,8 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using GardaNo._0.Data;
 using Xunit;
 
@@ -76,18 +78,48 @@ namespace GardaNo._0.Tests
         }
 
         [Theory]
-        [InlineData("AT>", "XX>", true)]                    // no root element: read says true but copies nothing
-        [InlineData("组呼码=\"\\d+\"", "组呼码=\"x\"", false)] // a bad number late in the file
-        public void ReadLeavesTheDataAsItWasOnAFileItCannotUse(string pattern, string replacement, bool result)
+        [InlineData("AT>", "XX>")]                    // no root element: not a settings file
+        [InlineData("组呼码=\"\\d+\"", "组呼码=\"x\"")] // a bad number late in the file
+        public void ReadLeavesTheDataAsItWasOnAFileItCannotUse(string pattern, string replacement)
         {
             string path = Saved(Changed());
             File.WriteAllText(path, Regex.Replace(File.ReadAllText(path), pattern, replacement));
             DataApplication data = new DataApplication();
 
-            Assert.Equal(result, new FileTools().read(path, data));
+            Assert.False(new FileTools().read(path, data));
             File.Delete(path);
 
             AssertSame(new DataApplication(), data);
+        }
+
+        // File > Open of a file that fails to read, its name typed into Mono's file dialog: Save
+        // must not take that file as its own.
+        [Fact]
+        public void AFileThatFailsToOpenIsNotTheOneSaveWritesTo()
+        {
+            string path = Path.GetTempFileName();
+            FormMain formMain = new FormMain();
+            Timer actor = new Timer { Interval = 100 };
+            actor.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog != null)
+                {
+                    actor.Stop();
+                    Control[] controls = dialog.Controls.Cast<Control>().ToArray();
+                    controls.OfType<ComboBox>().First(c => c.Focused || c.ContainsFocus).Text = path;
+                    controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }
+            };
+            actor.Start();
+            Timer closer = MessageBoxes.CloseWhileOpen();
+            typeof(FormMain).GetMethod("mS_File_Open_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(formMain, new object[] { null, null });
+            closer.Stop();
+            actor.Stop();
+            File.Delete(path);
+
+            Assert.Equal(1, MessageBoxes.Closed);
+            Assert.Null(typeof(FormMain).GetField("filePath", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formMain));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace GardaNo._0.Tests
             private Process socat;
             private Process stub;
 
-            public Radio(string model)
+            public Radio(string model, string noisyBlock = "")
             {
                 string dir = AppDomain.CurrentDomain.BaseDirectory;
                 while (!Directory.Exists(Path.Combine(dir, "stubs")))
@@ -37,7 +37,7 @@ namespace GardaNo._0.Tests
                 {
                     Thread.Sleep(50);
                 }
-                ProcessStartInfo psi = new ProcessStartInfo("mono", Path.Combine(bin, "RadioStub.exe") + " " + radioEnd + " " + model) { UseShellExecute = false, RedirectStandardOutput = true };
+                ProcessStartInfo psi = new ProcessStartInfo("mono", Path.Combine(bin, "RadioStub.exe") + " " + radioEnd + " " + model + " " + noisyBlock) { UseShellExecute = false, RedirectStandardOutput = true };
                 psi.EnvironmentVariables["LD_PRELOAD"] = Path.Combine(bin, "ptyshim.so");
                 stub = Process.Start(psi);
                 stub.StandardOutput.ReadLine();
@@ -63,6 +63,8 @@ namespace GardaNo._0.Tests
             ch = data.dataChannelInfor[15];
             ch.RxFreq = "436.12500"; ch.TxFreq = "435.10000"; ch.RxCtsDcs = "D754I"; ch.TxCtsDcs = "123.0";
             ch.PowerMode = 1; ch.OptSignal = 1; ch.PttID = 2; ch.BusyLock = 1; ch.SqueryMode = 2; ch.AutoCall = 3;
+            // As a read gives a channel with no transmit frequency.
+            data.dataChannelInfor[1].RxFreq = "435.10000";
             for (int n = 1; n < 8; n++)
             {
                 // Channels 1 to 8 all out of the scan list: the scan mask byte of system block 3 is then 0xFF.
@@ -79,7 +81,7 @@ namespace GardaNo._0.Tests
             dtmf.SpeedSendDtmf = 2; dtmf.DtmfPreloadTime = 3; dtmf.FirstWordTime = 4; dtmf.FirstWordDelayTime = 5;
             dtmf.SideTone = 1; dtmf.RemoteKillType = 1; dtmf.AutoResponse = 2; dtmf.CallGroupWord = 11; dtmf.AutoResetTime = 15;
             dtmf.IDWord = "1234567890"; dtmf.OnLineWord = "A*#"; dtmf.OffLineWord = "BCD0"; dtmf.RemoteKillWord = "9#";
-            dtmf.Storage1 = "0123456789ABCD01"; dtmf.Storage2 = "555"; dtmf.Storage5 = "C1";
+            dtmf.Storage1 = "0123456789ABCD01"; dtmf.Storage2 = "5*5#"; dtmf.Storage5 = "C1";
 
             using (Radio radio = new Radio("GN-16"))
             using (MySerialPort sp = new MySerialPort { PortName = radio.PortName, BaudRate = 9600 })
@@ -121,6 +123,18 @@ namespace GardaNo._0.Tests
                 Assert.Equal(DialogResult.OK, read.DialogResult);
                 Assert.Equal("AB", read.appData.dataSysInfor.InsertInfo);
                 Assert.Equal(DialogResult.OK, Transfer("写频", radio.PortName, read.appData).DialogResult);
+            }
+        }
+
+        // A block that fails its checksum fails the read instead of being skipped.
+        [Fact]
+        public void ABlockWithABadChecksumFailsTheRead()
+        {
+            using (Radio radio = new Radio("GN-16", "190"))
+            using (MySerialPort sp = new MySerialPort { PortName = radio.PortName, BaudRate = 9600 })
+            {
+                sp.Open();
+                Assert.Equal(RESULT_STATE.FAIL, new WriFreq(sp, new DataApplication { model = "GN-16" }, WRIFREQ_DIR.DIR_READ).DoIt());
             }
         }
 

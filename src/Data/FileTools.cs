@@ -209,14 +209,14 @@ namespace GardaNo._0.Data
             // Parsed values go into a scratch object first. If anything fails, the exception skips
             // the copy below and dat is left untouched.
             DataApplication temp = new DataApplication();
+            XmlReader reader = null;
             try
             {
                 // Channel index. It counts up once for each channel element, in document order.
                 int i = 0;
                 bool found = false;
-                // This reader is not closed if parsing throws, because the exception jumps
-                // straight to the catch.
-                XmlReader reader = XmlReader.Create(path);
+                // If parsing throws, the catch closes this reader.
+                reader = XmlReader.Create(path);
                 while (reader.Read())
                 {
                     // Dispatch is on the element name alone. End elements have the same name but
@@ -226,7 +226,7 @@ namespace GardaNo._0.Data
                     switch (reader.Name)
                     {
                         // Finding the root element is the only check that this is a settings file.
-                        // Without it the method still returns true but changes nothing.
+                        // Without it the method changes nothing and returns false.
                         case theNameOfCompany: found = true;
                             break;
                         // Attributes are read by position, not by name. Position 0 is
@@ -409,13 +409,16 @@ namespace GardaNo._0.Data
 
                     
                 }
-                // Also returns true when the root element was missing, even though nothing was
-                // copied. Callers cannot tell that case apart from a real load.
-                return true;
+                // Without the root element nothing was copied, and the file is not taken as read.
+                return found;
             }
             catch
             {
                 // Any failure to parse, or to open the file, lands here with dat left as it was.
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 return false;
             }
         }

@@ -160,7 +160,11 @@ namespace GardaNo._0.Data
             {
                 return RESULT_STATE.ILLEGAL_DATA;
             }
-          
+            finally
+            {
+                // The timer repeats, so it is stopped once the operation ends.
+                timer.Stop();
+            }
         }
         #endregion
     
@@ -303,9 +307,9 @@ namespace GardaNo._0.Data
                             {
                                 sp.Read(bufForReceiveData, 0, 10);
 
-                                // A block that fails the checksum is not decoded, but the address
-                                // still advances below, so a corrupt block is skipped and not
-                                // re-requested.
+                                // A block that fails the checksum is not decoded and the address
+                                // does not advance: the state waits, as a write does for a reply
+                                // that is not 'A', until the timer ends the read as failed.
                                 if (xorChecksum(bufForReceiveData, 1, 8) == bufForReceiveData[9])
                                 {
                                     //频点
@@ -508,6 +512,10 @@ namespace GardaNo._0.Data
                                         }
                                     }
                                 }
+                                else
+                                {
+                                    break;
+                                }
                                 // The last request is made at 0x2A8. After that reply, the end
                                 // command is sent. Addresses between the decoded areas are still
                                 // read so that the sequence stays contiguous.
@@ -615,7 +623,8 @@ namespace GardaNo._0.Data
                                 else                //频率数据
                                 {
                                     // An empty RxFreq leaves all 8 bytes at 0xFF, which is the
-                                    // empty channel marker. TxFreq is then not encoded at all.
+                                    // empty channel marker. TxFreq is then not encoded at all; an
+                                    // empty TxFreq, as a read gives it, leaves its 4 bytes at 0xFF.
                                     if (appData.dataChannelInfor[numOfChannel].RxFreq != "")
                                     {
                                         temp = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].RxFreq);
@@ -624,11 +633,14 @@ namespace GardaNo._0.Data
                                         tableWriteCmd[6] = temp[2];
                                         tableWriteCmd[7] = temp[3];
 
-                                        temp = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].TxFreq);
-                                        tableWriteCmd[8] = temp[0];
-                                        tableWriteCmd[9] = temp[1];
-                                        tableWriteCmd[10] = temp[2];
-                                        tableWriteCmd[11] = temp[3];
+                                        if (appData.dataChannelInfor[numOfChannel].TxFreq != "")
+                                        {
+                                            temp = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].TxFreq);
+                                            tableWriteCmd[8] = temp[0];
+                                            tableWriteCmd[9] = temp[1];
+                                            tableWriteCmd[10] = temp[2];
+                                            tableWriteCmd[11] = temp[3];
+                                        }
                                     }
                                 }
                             }
@@ -1277,9 +1289,9 @@ namespace GardaNo._0.Data
         private byte[] caculateFreqForTx(string freq)
         {
             uint freqTx = 0;
-            // MHz is converted to units of 10 Hz. For example, "436.125" gives 43612500. Casting
-            // the double truncates, so rounding error can drop one unit.
-            freqTx = (uint)((double.Parse(freq)) * 100000);
+            // MHz is converted to units of 10 Hz. For example, "436.125" gives 43612500. The product
+            // is rounded, so a binary rounding error below the unit does not drop one unit.
+            freqTx = (uint)System.Math.Round((double.Parse(freq)) * 100000);
             byte[] tempDat = new byte[4];
             tempDat[3] = (byte)(freqTx >> 24);
             tempDat[2] = (byte)(freqTx >> 16);
@@ -1473,10 +1485,18 @@ namespace GardaNo._0.Data
                 {
                     retVal[n] = (byte)(temp[n] - 0x30);
                 }
+                else if (temp[n] == 0x2a)
+                {
+                    retVal[n] = (byte)(0x0E);
+                }
+                else if (temp[n] == 0x23)
+                {
+                    retVal[n] = (byte)(0x0F);
+                }
                 else 
                 {
-                    // Non-digits are assumed to be A to D, which map to 10 to 13. Other characters
-                    // produce values outside the table, and more than 16 characters overflow.
+                    // Other characters are assumed to be A to D, which map to 10 to 13; * and # are
+                    // 14 and 15, as in the table. More than 16 characters overflow.
                     retVal[n] = (byte)(temp[n] - 55);
                 }
             }
@@ -1526,8 +1546,9 @@ namespace GardaNo._0.Data
                 flagRetry = true;
 
                 // The counter is reset to 5 on every state change. Because of this it limits the
-                // stall time per step rather than for the whole transfer.
-                if (--timesForRetry == 0)
+                // stall time per step rather than for the whole transfer. The decrement is atomic,
+                // so a reset made by the transfer loop meanwhile is not overwritten.
+                if (System.Threading.Interlocked.Decrement(ref timesForRetry) == 0)
                 {
                     flagTransmitting = false;
                 }

@@ -1,5 +1,5 @@
 // Stand-in for the radio: answers WriFreq's serial protocol from an in-memory EEPROM.
-// Usage: mono RadioStub.exe <serial path> <model>
+// Usage: mono RadioStub.exe <serial path> <model> [noisy block address, hex]
 using System.IO.Ports;
 using System.Text;
 
@@ -65,6 +65,10 @@ namespace RadioStub
                     reply[0] = 0x52;
                     System.Array.Copy(eeprom, (cmd[0] << 8) | cmd[1], reply, 1, 8);
                     reply[9] = Xor(reply, 1, 8);
+                    if (args.Length > 2 && ((cmd[0] << 8) | cmd[1]) == System.Convert.ToInt32(args[2], 16))
+                    {
+                        reply[9] ^= 0x01;                   // line noise on this block's reply
+                    }
                     port.Write(reply, 0, 10);
                 }
                 else if (op == 'W')                     // 'W' hi lo 13, 8 data bytes, XOR of bytes 1..11
