@@ -57,8 +57,8 @@ namespace GardaNo._0
             this.nUD_RxScanReginDelayTime = new System.Windows.Forms.NumericUpDown();
             this.label_TxScanReginDelayTime = new System.Windows.Forms.Label();
             this.nUD_TxScanReginDelayTime = new System.Windows.Forms.NumericUpDown();
-            this.label_ScanReturnType1 = new System.Windows.Forms.Label();
-            this.nUD_ScanReturnType1 = new System.Windows.Forms.NumericUpDown();
+            this.label_ScanReturnType = new System.Windows.Forms.Label();
+            this.nUD_ScanReturnType = new System.Windows.Forms.NumericUpDown();
             this.label_PF1Short = new System.Windows.Forms.Label();
             this.nUD_PF1Short = new System.Windows.Forms.NumericUpDown();
             this.label_PF1Long = new System.Windows.Forms.Label();
@@ -115,8 +115,8 @@ namespace GardaNo._0
             this.tableLayoutPanel1.Controls.Add(this.nUD_RxScanReginDelayTime, 3, 8);
             this.tableLayoutPanel1.Controls.Add(this.label_TxScanReginDelayTime, 0, 9);
             this.tableLayoutPanel1.Controls.Add(this.nUD_TxScanReginDelayTime, 1, 9);
-            this.tableLayoutPanel1.Controls.Add(this.label_ScanReturnType1, 2, 9);
-            this.tableLayoutPanel1.Controls.Add(this.nUD_ScanReturnType1, 3, 9);
+            this.tableLayoutPanel1.Controls.Add(this.label_ScanReturnType, 2, 9);
+            this.tableLayoutPanel1.Controls.Add(this.nUD_ScanReturnType, 3, 9);
             this.tableLayoutPanel1.Controls.Add(this.label_PF1Short, 0, 10);
             this.tableLayoutPanel1.Controls.Add(this.nUD_PF1Short, 1, 10);
             this.tableLayoutPanel1.Controls.Add(this.label_PF1Long, 2, 10);
@@ -380,18 +380,18 @@ namespace GardaNo._0
             this.nUD_TxScanReginDelayTime.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.nUD_TxScanReginDelayTime.Name = "nUD_TxScanReginDelayTime";
             // 
-            // label_ScanReturnType1
+            // label_ScanReturnType
             // 
-            this.label_ScanReturnType1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            resources.ApplyResources(this.label_ScanReturnType1, "label_ScanReturnType1");
-            this.label_ScanReturnType1.AutoSize = true;
-            this.label_ScanReturnType1.Name = "label_ScanReturnType1";
+            this.label_ScanReturnType.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            resources.ApplyResources(this.label_ScanReturnType, "label_ScanReturnType");
+            this.label_ScanReturnType.AutoSize = true;
+            this.label_ScanReturnType.Name = "label_ScanReturnType";
             // 
-            // nUD_ScanReturnType1
+            // nUD_ScanReturnType
             // 
-            resources.ApplyResources(this.nUD_ScanReturnType1, "nUD_ScanReturnType1");
-            this.nUD_ScanReturnType1.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            this.nUD_ScanReturnType1.Name = "nUD_ScanReturnType1";
+            resources.ApplyResources(this.nUD_ScanReturnType, "nUD_ScanReturnType");
+            this.nUD_ScanReturnType.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
+            this.nUD_ScanReturnType.Name = "nUD_ScanReturnType";
             // 
             // label_PF1Short
             // 
@@ -519,8 +519,8 @@ namespace GardaNo._0
         private System.Windows.Forms.NumericUpDown nUD_RxScanReginDelayTime;
         private System.Windows.Forms.Label label_TxScanReginDelayTime;
         private System.Windows.Forms.NumericUpDown nUD_TxScanReginDelayTime;
-        private System.Windows.Forms.Label label_ScanReturnType1;
-        private System.Windows.Forms.NumericUpDown nUD_ScanReturnType1;
+        private System.Windows.Forms.Label label_ScanReturnType;
+        private System.Windows.Forms.NumericUpDown nUD_ScanReturnType;
         private System.Windows.Forms.Label label_PF1Short;
         private System.Windows.Forms.NumericUpDown nUD_PF1Short;
         private System.Windows.Forms.Label label_PF1Long;

@@ -36,7 +36,7 @@ namespace GardaNo._0
             nUD_FlyBcakB.Value = data.FlyBcakB;
             nUD_RxScanReginDelayTime.Value = data.RxScanReginDelayTime;
             nUD_TxScanReginDelayTime.Value = data.TxScanReginDelayTime;
-            nUD_ScanReturnType1.Value = data.ScanReturnType1;
+            nUD_ScanReturnType.Value = data.ScanReturnType;
             nUD_PF1Short.Value = data.PF1Short;
             nUD_PF1Long.Value = data.PF1Long;
             nUD_PF2Short.Value = data.PF2Short;
@@ -82,7 +82,7 @@ namespace GardaNo._0
             data.FlyBcakB = (int)nUD_FlyBcakB.Value;
             data.RxScanReginDelayTime = (int)nUD_RxScanReginDelayTime.Value;
             data.TxScanReginDelayTime = (int)nUD_TxScanReginDelayTime.Value;
-            data.ScanReturnType1 = (int)nUD_ScanReturnType1.Value;
+            data.ScanReturnType = (int)nUD_ScanReturnType.Value;
             data.PF1Short = (int)nUD_PF1Short.Value;
             data.PF1Long = (int)nUD_PF1Long.Value;
             data.PF2Short = (int)nUD_PF2Short.Value;

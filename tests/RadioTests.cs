@@ -75,7 +75,7 @@ namespace GardaNo._0.Tests
             sys.Beep = 0; sys.Voice = 2; sys.LowBattAlarm = 0; sys.Emphasis = 0; sys.Tail = 3;
             sys.PF1Short = 5; sys.PF1Long = 1; sys.PF2Short = 2; sys.PF2Long = 4;
             sys.ChScanPriorType = 1; sys.PriorCh = 4; sys.FlyBcakA = 20; sys.FlyBcakB = 30;
-            sys.RxScanReginDelayTime = 300; sys.TxScanReginDelayTime = 5; sys.ScanReturnType1 = 2;
+            sys.RxScanReginDelayTime = 300; sys.TxScanReginDelayTime = 5; sys.ScanReturnType = 2;
             sys.InsertInfo = "测试 Radio";
             DataDTMF dtmf = data.dataDtmf;
             dtmf.SpeedSendDtmf = 2; dtmf.DtmfPreloadTime = 3; dtmf.FirstWordTime = 4; dtmf.FirstWordDelayTime = 5;

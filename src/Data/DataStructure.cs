@@ -218,7 +218,7 @@ namespace GardaNo._0.Data
         private int flyBcakB = 0;
         private int rxScanReginDelayTime = 2;
         private int txScanReginDelayTime = 2;
-        private int ScanReturnType = 0;
+        private int scanReturnType = 0;
         private string insertInfo = "";
 
         public int ToT { get { return toT; } set { toT = value; } }
@@ -246,7 +246,7 @@ namespace GardaNo._0.Data
         public int FlyBcakB { get { return flyBcakB; } set { flyBcakB = value; } }
         public int RxScanReginDelayTime { get { return rxScanReginDelayTime; } set { rxScanReginDelayTime = value; } }
         public int TxScanReginDelayTime { get { return txScanReginDelayTime; } set { txScanReginDelayTime = value; } }
-        public int ScanReturnType1 { get { return ScanReturnType; } set { ScanReturnType = value; } }
+        public int ScanReturnType { get { return scanReturnType; } set { scanReturnType = value; } }
         public string InsertInfo { get { return insertInfo; } set { insertInfo = value; } }
 
     }

@@ -150,7 +150,7 @@ namespace GardaNo._0.Data
             xWri.WriteAttributeString(nodeOfSystemInfo[3][4], dat.FlyBcakB.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[3][5], dat.RxScanReginDelayTime.ToString());
             xWri.WriteAttributeString(nodeOfSystemInfo[3][6], dat.TxScanReginDelayTime.ToString());
-            xWri.WriteAttributeString(nodeOfSystemInfo[3][7], dat.ScanReturnType1.ToString());
+            xWri.WriteAttributeString(nodeOfSystemInfo[3][7], dat.ScanReturnType.ToString());
             xWri.WriteEndElement();
 
             xWri.WriteStartElement(nodeOfSystemInfo[4][0]);
@@ -283,7 +283,7 @@ namespace GardaNo._0.Data
                             temp.dataSysInfor.FlyBcakB = int.Parse(reader.GetAttribute(3));
                             temp.dataSysInfor.RxScanReginDelayTime = ushort.Parse(reader.GetAttribute(4));
                             temp.dataSysInfor.TxScanReginDelayTime = int.Parse(reader.GetAttribute(5));
-                            temp.dataSysInfor.ScanReturnType1 = int.Parse(reader.GetAttribute(6));
+                            temp.dataSysInfor.ScanReturnType = int.Parse(reader.GetAttribute(6));
                             break;
                         case "可编程按键":
                             temp.dataSysInfor.PF1Short = int.Parse(reader.GetAttribute(0));
@@ -375,7 +375,7 @@ namespace GardaNo._0.Data
                     dat.dataSysInfor.FlyBcakB = temp.dataSysInfor.FlyBcakB;
                     dat.dataSysInfor.RxScanReginDelayTime = temp.dataSysInfor.RxScanReginDelayTime;
                     dat.dataSysInfor.TxScanReginDelayTime = temp.dataSysInfor.TxScanReginDelayTime;
-                    dat.dataSysInfor.ScanReturnType1 = temp.dataSysInfor.ScanReturnType1;
+                    dat.dataSysInfor.ScanReturnType = temp.dataSysInfor.ScanReturnType;
 
                     dat.dataSysInfor.PF1Short = temp.dataSysInfor.PF1Short;
                     dat.dataSysInfor.PF1Long = temp.dataSysInfor.PF1Long;

@@ -972,14 +972,12 @@ namespace GardaNo._0.Data
         //获取频点信息
         private void getFreqImf_HexToStr(int no_ch, byte[] dat)
         {
-            // The first four bytes are stored as RxFreq and the last four as TxFreq, even though
-            // the local names say the opposite. Writing uses the same order, so the round trip
-            // matches.
-            byte[] txFreq = new byte[4] { dat[0], dat[1], dat[2], dat[3] };
-            byte[] rxFreq = new byte[4] { dat[4], dat[5], dat[6], dat[7] };
+            // The first four bytes are RxFreq and the last four TxFreq, the order writeInfo uses.
+            byte[] rxFreq = new byte[4] { dat[0], dat[1], dat[2], dat[3] };
+            byte[] txFreq = new byte[4] { dat[4], dat[5], dat[6], dat[7] };
 
-            bufForData.dataChannelInfor[no_ch].RxFreq = caculateFreq(txFreq);
-            bufForData.dataChannelInfor[no_ch].TxFreq = caculateFreq(rxFreq);
+            bufForData.dataChannelInfor[no_ch].RxFreq = caculateFreq(rxFreq);
+            bufForData.dataChannelInfor[no_ch].TxFreq = caculateFreq(txFreq);
         }
 
         //FROM 获取信道设置
@@ -1165,7 +1163,7 @@ namespace GardaNo._0.Data
             fba = (ushort)((fba << 8) + data[2]);
             bufForData.dataSysInfor.TxScanReginDelayTime = fba;
 
-            bufForData.dataSysInfor.ScanReturnType1 = data[4];
+            bufForData.dataSysInfor.ScanReturnType = data[4];
         }
         #endregion
 
@@ -1417,7 +1415,7 @@ namespace GardaNo._0.Data
             buffer[5] = (byte)(data.RxScanReginDelayTime >> 8);
             buffer[6] = (byte)data.TxScanReginDelayTime;
             buffer[7] = (byte)(data.TxScanReginDelayTime >> 8);
-            buffer[8] = (byte)data.ScanReturnType1;
+            buffer[8] = (byte)data.ScanReturnType;
             buffer[9] = 0xff;
             buffer[10] = 0xff;
             buffer[11] = 0xff;
