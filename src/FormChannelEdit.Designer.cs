@@ -1284,15 +1284,13 @@ namespace GardaNo._0
         {
             //判断是哪一种数值CTCSS(63.0-255.0)还是DCS(023-754)
             ComboBox comboBox = (ComboBox)sender;
-            string value = comboBox.Text;
-            value = value.ToUpper();
+            string value = comboBox.Text.ToUpper();
             int index = comboBox.Items.IndexOf(value);
             if (index == -1)
             {
                 //不在列表里面,要么输入的Double的数，要么输入的是DCS。
                 double CTCSSValue = 0;
-                int length = value.Length;
-                if ((length >= 5) && value[0] == 'D')//为DCS
+                if ((value.Length >= 5) && value[0] == 'D')//为DCS
                 {
                     if (value[1] >= '0' && value[1] <= '7')
                     {
@@ -1416,16 +1414,14 @@ namespace GardaNo._0
         private void cbB_BusyLock_SelectedIndexChanged(object sender, EventArgs e)
         {
             //忙锁
-            int value = cbB_BusyLock.SelectedIndex;
-            switch (value)
+            switch (cbB_BusyLock.SelectedIndex)
             {
                 case 0://OFF
                     break;
                 case 1:
                     break;
                 case 2://Tx Only
-                    string RxCTCDCS = cbB_SubAudioDecoder.Text;
-                    if (RxCTCDCS == "OFF")
+                    if (cbB_SubAudioDecoder.Text == "OFF")
                     {
                         if (lang == "Chinese")
                         {
@@ -1451,8 +1447,7 @@ namespace GardaNo._0
                 case 0://CAR
                     break;
                 case 1://CTC/DCS
-                    string RxCTCDCS = cbB_SubAudioDecoder.Text;
-                    if (RxCTCDCS == "OFF")
+                    if (cbB_SubAudioDecoder.Text == "OFF")
                     {
                         if (lang == "Chinese")
                         {
@@ -1467,8 +1462,7 @@ namespace GardaNo._0
                     }
                     break;
                 case 2://Code
-                    int opt = cbB_Signaling.SelectedIndex;
-                    if (opt == 0)
+                    if (cbB_Signaling.SelectedIndex == 0)
                     {
                         if (lang == "Chinese")
                         {
@@ -1483,9 +1477,7 @@ namespace GardaNo._0
                     }
                     break;
                 case 3://Code + CTC/DCS
-                    int opt2 = cbB_Signaling.SelectedIndex;
-                    string RxCTCDCS2 = cbB_SubAudioDecoder.Text;
-                    if (opt2 == 0 && RxCTCDCS2 == "OFF")
+                    if (cbB_Signaling.SelectedIndex == 0 && cbB_SubAudioDecoder.Text == "OFF")
                     {
                         if (lang == "Chinese")
                         {
@@ -1500,9 +1492,7 @@ namespace GardaNo._0
                     }
                     break;
                 case 4://Code + CTC/DCS
-                    int opt3 = cbB_Signaling.SelectedIndex;
-                    string RxCTCDCS3 = cbB_SubAudioDecoder.Text;
-                    if (opt3 == 0 || RxCTCDCS3 == "OFF")
+                    if (cbB_Signaling.SelectedIndex == 0 || cbB_SubAudioDecoder.Text == "OFF")
                     {
                         if (lang == "Chinese")
                         {

@@ -31,8 +31,7 @@ namespace GardaNo._0
             portName = Properties.Settings.Default.comPort;
 
             // Overrides the 20x20 size set in the designer.
-            Size imageScaleSize = new Size(32, 32);
-            toolStrip.ImageScalingSize = imageScaleSize;
+            toolStrip.ImageScalingSize = new Size(32, 32);
         }
         private void FormMain_Load(object sender, EventArgs e)
         {
@@ -111,9 +110,7 @@ namespace GardaNo._0
                 xmlDoc = XmlReader.Create(str);
                 while (xmlDoc.Read())
                 {
-                    String  tmpCurrentElementName = xmlDoc.Name;
-
-                    if (tmpCurrentElementName == "机型信息")
+                    if (xmlDoc.Name == "机型信息")
                     {
                         dataApplication.model = xmlDoc.GetAttribute(0);
                     }
@@ -142,8 +139,7 @@ namespace GardaNo._0
         {
             // The prompt offers only Yes or No, so New always goes on; Yes saves first, and with
             // no path that opens Save As.
-            DialogResult    dResult  = suggestionForSaveFile();
-            if (dResult == DialogResult.Yes)
+            if (suggestionForSaveFile() == DialogResult.Yes)
             {
                 mS_File_Save.PerformClick();
             }
@@ -190,11 +186,10 @@ namespace GardaNo._0
         {
             if (filePath != null)
             {
-                Stream        myStream;
                 // OpenOrCreate keeps the old bytes, so the stream is truncated to zero before
                 // writing; otherwise a shorter save would leave the tail of the previous file
                 // behind.
-                myStream = new FileStream(filePath, FileMode.OpenOrCreate);
+                Stream myStream = new FileStream(filePath, FileMode.OpenOrCreate);
                 myStream.Seek(0, SeekOrigin.Begin);
                 myStream.SetLength(0);
                 FileTools   fileTools = new FileTools();
@@ -417,16 +412,14 @@ namespace GardaNo._0
         #region Suggestion
         private DialogResult suggestionForSaveFile()
         {
-            DialogResult    dResult;
             if (lang == "Chinese")
             {
-                dResult = MessageBox.Show("是否保存数据?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                return MessageBox.Show("是否保存数据?", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             else
             {
-                dResult = MessageBox.Show("Do you wish to save the changes?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                return MessageBox.Show("Do you wish to save the changes?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            return dResult;
         }
         #region Change Language
         /// <summary>
@@ -497,36 +490,23 @@ namespace GardaNo._0
             }
             // The toolbar images are language-specific entries in Properties.Resources rather than
             // in the form's resources, so they are swapped by hand for each language.
-            Image   tmpImg;
             if (lang == "Chinese")
             {
-                tmpImg = Properties.Resources.New;
-                tsBtn_New.Image = tmpImg;
-                tmpImg = Properties.Resources.Open;
-                tsBtn_Open.Image = tmpImg;
-                tmpImg = Properties.Resources.Save;
-                tsBtn_Save.Image = tmpImg;
-                tmpImg = Properties.Resources.SystemInfo;
-                tsBtn_SysInfo.Image = tmpImg;
-                tmpImg = Properties.Resources.Read;
-                tsBtn_Read.Image = tmpImg;
-                tmpImg = Properties.Resources.Write;
-                tsBtn_Write.Image = tmpImg;
+                tsBtn_New.Image = Properties.Resources.New;
+                tsBtn_Open.Image = Properties.Resources.Open;
+                tsBtn_Save.Image = Properties.Resources.Save;
+                tsBtn_SysInfo.Image = Properties.Resources.SystemInfo;
+                tsBtn_Read.Image = Properties.Resources.Read;
+                tsBtn_Write.Image = Properties.Resources.Write;
             }
             else
             {
-                tmpImg = Properties.Resources.New_Eng;
-                tsBtn_New.Image = tmpImg;
-                tmpImg = Properties.Resources.Open_Eng;
-                tsBtn_Open.Image = tmpImg;
-                tmpImg = Properties.Resources.Save_Eng;
-                tsBtn_Save.Image = tmpImg;
-                tmpImg = Properties.Resources.SystemInfo_Eng;
-                tsBtn_SysInfo.Image = tmpImg;
-                tmpImg = Properties.Resources.Read_Eng;
-                tsBtn_Read.Image = tmpImg;
-                tmpImg = Properties.Resources.Write_Eng;
-                tsBtn_Write.Image = tmpImg;
+                tsBtn_New.Image = Properties.Resources.New_Eng;
+                tsBtn_Open.Image = Properties.Resources.Open_Eng;
+                tsBtn_Save.Image = Properties.Resources.Save_Eng;
+                tsBtn_SysInfo.Image = Properties.Resources.SystemInfo_Eng;
+                tsBtn_Read.Image = Properties.Resources.Read_Eng;
+                tsBtn_Write.Image = Properties.Resources.Write_Eng;
             }
             // The channel form is switched last, after the main form's own items.
             instanceFormChInfo.changeFormLanguage(lang);

@@ -89,7 +89,7 @@ namespace GardaNo._0
         }
         private void timer_Progress_Tick(object sender, EventArgs e)
         {
-            progressBar.Value = Math.Min((int)wriFreq.eepAddr, progressBar.Maximum);
+            progressBar.Value = Math.Min(wriFreq.eepAddr, progressBar.Maximum);
         }
     }
 }

@@ -30,14 +30,13 @@ namespace GardaNo._0.Data
             // frame and the rest stay zero, so length must not exceed 200 or the checksum and tail
             // fall outside the buffer.
             byte[] dataBytes = new byte[206];
-            byte crc = 0;
             dataBytes[0] = 0xAA;
             dataBytes[1] = (byte)(length + 6);
             dataBytes[2] = cmd;
             dataBytes[3] = dir;
             // The checksum is an 8-bit sum that wraps modulo 256. It covers the length byte,
             // command, direction and payload, but not the 0xAA header.
-            crc = (byte)(length + 6 + cmd + dir);
+            byte crc = (byte)(length + 6 + cmd + dir);
             // With a null payload the payload slots stay zero, which adds nothing to the checksum,
             // so check still accepts the frame.
             if (dataPayload != null)
@@ -65,11 +64,9 @@ namespace GardaNo._0.Data
         /// </summary>
         public static bool check(byte[] data)
         {
-            byte crcServer = 0;
-
             // data must hold at least data[1] bytes and data[1] must be 2 or more, or the indexing
             // throws.
-            crcServer = (byte)(data[1] + data[2] + data[3]);
+            byte crcServer = (byte)(data[1] + data[2] + data[3]);
 
             // A length of 6 or less means no payload, so only length, command and direction are
             // summed.

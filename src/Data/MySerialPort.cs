@@ -10,9 +10,7 @@ namespace GardaNo._0.Data
         /// </summary>
         public void WriteByte(byte dat)
         {
-            byte[] baaa = new byte[1];
-            baaa[0] = dat;
-            base.Write(baaa, 0, 1);
+            base.Write(new byte[] { dat }, 0, 1);
         }
     }  
 }

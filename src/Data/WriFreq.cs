@@ -111,8 +111,7 @@ namespace GardaNo._0.Data
             // 1, len 8) this covers the eight data bytes 1..8, and the result is compared with
             // byte 9. For the write frame (offset 1, len 11) it covers the address, length and
             // data bytes 1..11 and is stored in byte 12.
-            byte retval;
-            retval = buf[offset];
+            byte retval = buf[offset];
             // The loop bound is len + 1, not offset + len, so with offset 1 it XORs bytes 1..len
             // inclusive; a different offset would change which bytes are covered.
             for (int n = offset + 1; n < len + 1; n++)
@@ -234,14 +233,12 @@ namespace GardaNo._0.Data
                                 int count = sp.BytesToRead;
 
                                 sp.Read(bufForReceiveData, 0, count);
-                                System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-                                byte[] app_data = asciiEncoding.GetBytes(appData.model);
-                                int length = app_data.Length;
+                                byte[] app_data = Encoding.ASCII.GetBytes(appData.model);
                                 // The radio's model bytes must match the ASCII form of
                                 // appData.model exactly in both length and content. Any extra byte
                                 // already buffered makes the lengths differ and is reported as a
                                 // wrong model.
-                                if (length == count)
+                                if (app_data.Length == count)
                                 {
                                     for (int n = 0; n < count; n++)
                                     {
@@ -589,7 +586,6 @@ namespace GardaNo._0.Data
                             {
                                 if ((eepAddr & 0x08) == 0x08)          //寄存器信道数据
                                 {
-                                    temp = new byte[2];
                                     // The tone strings must be in the forms produced on read:
                                     // "OFF", a CTCSS value like "88.5", or "D023N"/"D023I". Other
                                     // forms make the parse throw.
@@ -958,8 +954,7 @@ namespace GardaNo._0.Data
                 retVal = (retVal << 8) | dat[1];
                 retVal = (retVal << 8) | dat[0];
                 // This assumes at least four digits. A shorter value would make Insert throw.
-                string temp = retVal.ToString().Insert(3, ".");
-                return temp;
+                return retVal.ToString().Insert(3, ".");
             }
             else
             {
@@ -1028,8 +1023,7 @@ namespace GardaNo._0.Data
                     reverseP = true;
                 }
                 string strTemp;
-                ushort tempVal = 0;
-                tempVal = (ushort)(((dat[1] & 0x0f) * 100) + (((dat[0] >> 4) & 0x0f) * 10) + (dat[0] & 0x0f));
+                ushort tempVal = (ushort)(((dat[1] & 0x0f) * 100) + (((dat[0] >> 4) & 0x0f) * 10) + (dat[0] & 0x0f));
                 strTemp = tempVal.ToString();
                 // This pads two-digit codes to three. A one-digit code would get no padding.
                 if (strTemp.Length == 2)
@@ -1083,20 +1077,20 @@ namespace GardaNo._0.Data
                 bufForData.dataChannelInfor[no_ch].TxCtsDcs = caculateCDCSS(txTone);
             }
             
-            bufForData.dataChannelInfor[no_ch].PowerMode = (byte)((c0 & 0x80)>>7);
-            bufForData.dataChannelInfor[no_ch].BandWide = (byte)((c0 & 0x40) >> 6);
-            bufForData.dataChannelInfor[no_ch].ScanAdd = (byte)((c0 & 0x20) >> 5);
-            bufForData.dataChannelInfor[no_ch].AutoScan = (byte)((c0 & 0x10) >> 4);
-            bufForData.dataChannelInfor[no_ch].OptSignal = (byte)((c0 & 0x0C) >> 2);
+            bufForData.dataChannelInfor[no_ch].PowerMode = (c0 & 0x80) >> 7;
+            bufForData.dataChannelInfor[no_ch].BandWide = (c0 & 0x40) >> 6;
+            bufForData.dataChannelInfor[no_ch].ScanAdd = (c0 & 0x20) >> 5;
+            bufForData.dataChannelInfor[no_ch].AutoScan = (c0 & 0x10) >> 4;
+            bufForData.dataChannelInfor[no_ch].OptSignal = (c0 & 0x0C) >> 2;
             bufForData.dataChannelInfor[no_ch].PttID = (byte)(c0 & 0x03);
 
-            bufForData.dataChannelInfor[no_ch].Cepstrum = (byte)((c1 & 0x80) >> 7);
-            bufForData.dataChannelInfor[no_ch].EscapeNet = (byte)((c1 & 0x40) >> 6);
-            bufForData.dataChannelInfor[no_ch].BusyLock = (byte)((c1 & 0x30) >> 4);
+            bufForData.dataChannelInfor[no_ch].Cepstrum = (c1 & 0x80) >> 7;
+            bufForData.dataChannelInfor[no_ch].EscapeNet = (c1 & 0x40) >> 6;
+            bufForData.dataChannelInfor[no_ch].BusyLock = (c1 & 0x30) >> 4;
             bufForData.dataChannelInfor[no_ch].SqueryMode = (byte)(c1 & 0x0F);
 
-            bufForData.dataChannelInfor[no_ch].Compand = (byte)((c2 & 0x80)>>7);
-            bufForData.dataChannelInfor[no_ch].Scram = (byte)((c2 & 0x40) >> 6);
+            bufForData.dataChannelInfor[no_ch].Compand = (c2 & 0x80) >> 7;
+            bufForData.dataChannelInfor[no_ch].Scram = (c2 & 0x40) >> 6;
             bufForData.dataChannelInfor[no_ch].AutoCall = (byte)(c2 & 0x0F);
         }
         #endregion 
@@ -1142,24 +1136,24 @@ namespace GardaNo._0.Data
             bufForData.dataSysInfor.ChScanPriorType = data[2];
             bufForData.dataSysInfor.PriorCh = data[3];
 
-            ushort fba = (ushort)data[5];
+            ushort fba = data[5];
             fba = (ushort)((fba << 8) + data[4]);
             // These are 16-bit little-endian values stored +10. Writing puts only the low byte, so
             // values above 245 do not round-trip.
             bufForData.dataSysInfor.FlyBcakA = fba - 10;
 
-            fba = (ushort)data[7];
+            fba = data[7];
             fba = (ushort)((fba << 8) + data[6]);
             bufForData.dataSysInfor.FlyBcakB = fba - 10;
         }
         //系统4的数据
         private void explainSystemData4(byte[] data)
         {
-            ushort fba = (ushort)data[1];
+            ushort fba = data[1];
             fba = (ushort)((fba << 8) + data[0]);
             bufForData.dataSysInfor.RxScanReginDelayTime = fba;
 
-            fba = (ushort)data[3];
+            fba = data[3];
             fba = (ushort)((fba << 8) + data[2]);
             bufForData.dataSysInfor.TxScanReginDelayTime = fba;
 
@@ -1175,9 +1169,9 @@ namespace GardaNo._0.Data
             bufForData.dataDtmf.DtmfPreloadTime = data[1] - 5;
             bufForData.dataDtmf.FirstWordTime = data[2] - 1;
             bufForData.dataDtmf.FirstWordDelayTime = data[3] - 1;
-            bufForData.dataDtmf.SideTone = (byte)((data[4] & 0x80) >> 7);
-            bufForData.dataDtmf.RemoteKillType = (byte)((data[4] & 0x40) >> 6);
-            bufForData.dataDtmf.AutoResponse = (byte)((data[4] & 0x30) >> 4);
+            bufForData.dataDtmf.SideTone = (data[4] & 0x80) >> 7;
+            bufForData.dataDtmf.RemoteKillType = (data[4] & 0x40) >> 6;
+            bufForData.dataDtmf.AutoResponse = (data[4] & 0x30) >> 4;
             bufForData.dataDtmf.CallGroupWord = data[5];
             bufForData.dataDtmf.AutoResetTime = data[6];
         }
@@ -1186,7 +1180,7 @@ namespace GardaNo._0.Data
         //解释DTMF词语数据
         private string explainDTMFWordData(byte[] data1, byte[] data2)
         {
-            int numCount = (int)data1[0];
+            int numCount = data1[0];
             string wordDTMF = "";
             // data1[0] is the digit count. Digits 1 to 7 sit in the first block and the rest at
             // the start of the second. For example, a count of 10 takes 7 digits plus data2[0..2].
@@ -1266,7 +1260,6 @@ namespace GardaNo._0.Data
             if ((data[0] != 0x00) || data[1] != 0x00)
             {
                 int unByte = 0;
-                unByte = 0;
                 for (; unByte < 24; unByte += 2)
                 {
                     if (data[unByte] == 0x00 && data[unByte + 1] == 0x00)
@@ -1274,8 +1267,7 @@ namespace GardaNo._0.Data
                         break;
                     }
                 }
-                System.Text.UnicodeEncoding unicodeEncoding = new System.Text.UnicodeEncoding();
-                strRetVal = unicodeEncoding.GetString(data, 0, unByte);
+                strRetVal = Encoding.Unicode.GetString(data, 0, unByte);
             }
             bufForData.dataSysInfor.InsertInfo = strRetVal;
         }
@@ -1286,10 +1278,9 @@ namespace GardaNo._0.Data
         //计算用于显示的频率值
         private byte[] caculateFreqForTx(string freq)
         {
-            uint freqTx = 0;
             // MHz is converted to units of 10 Hz. For example, "436.125" gives 43612500. The product
             // is rounded, so a binary rounding error below the unit does not drop one unit.
-            freqTx = (uint)System.Math.Round((double.Parse(freq)) * 100000);
+            uint freqTx = (uint)System.Math.Round(double.Parse(freq) * 100000);
             byte[] tempDat = new byte[4];
             tempDat[3] = (byte)(freqTx >> 24);
             tempDat[2] = (byte)(freqTx >> 16);
@@ -1314,12 +1305,12 @@ namespace GardaNo._0.Data
 
                 if ('N' == strDat[4])
                 {
-                    retVal[1] = (byte)((byte)(dt >> 8) | 0x80);
+                    retVal[1] = (byte)((dt >> 8) | 0x80);
                     retVal[0] = (byte)(dt);
                 }
                 else
                 {
-                    retVal[1] = (byte)((byte)(dt >> 8) | 0xC0);
+                    retVal[1] = (byte)((dt >> 8) | 0xC0);
                     retVal[0] = (byte)(dt);
                 }
             }
@@ -1446,8 +1437,7 @@ namespace GardaNo._0.Data
             // array.
             retVal[0] = (byte)str.Length;
 
-            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-            byte[] temp = asciiEncoding.GetBytes(str);
+            byte[] temp = Encoding.ASCII.GetBytes(str);
             for (int n = 0; n < str.Length; n++)
             {
                 if ((temp[n] >= 0x30) && (temp[n] <= 0x39))
@@ -1460,11 +1450,11 @@ namespace GardaNo._0.Data
                 }
                 else if (temp[n] == 0x2a)
                 {
-                    retVal[n + 1] = (byte)(0x0E);
+                    retVal[n + 1] = 0x0E;
                 }
                 else if (temp[n] == 0x23)
                 {
-                    retVal[n + 1] = (byte)(0x0F);
+                    retVal[n + 1] = 0x0F;
                 }
             }
             return retVal;
@@ -1475,8 +1465,7 @@ namespace GardaNo._0.Data
         {
             byte[] retVal = new byte[16] { 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, 0xff, };
 
-            System.Text.ASCIIEncoding asciiEncoding = new System.Text.ASCIIEncoding();
-            byte[] temp = asciiEncoding.GetBytes(str);
+            byte[] temp = Encoding.ASCII.GetBytes(str);
             for (int n = 0; n < str.Length; n++)
             {
                 if ((temp[n] >= 0x30) && (temp[n] <= 0x39))
@@ -1485,11 +1474,11 @@ namespace GardaNo._0.Data
                 }
                 else if (temp[n] == 0x2a)
                 {
-                    retVal[n] = (byte)(0x0E);
+                    retVal[n] = 0x0E;
                 }
                 else if (temp[n] == 0x23)
                 {
-                    retVal[n] = (byte)(0x0F);
+                    retVal[n] = 0x0F;
                 }
                 else 
                 {
@@ -1505,9 +1494,8 @@ namespace GardaNo._0.Data
         private byte[] setInsertData(DataSystemInfo data)
         {
             byte[] retVal = new byte[24];
-            System.Text.UnicodeEncoding unicodeEncoding = new System.Text.UnicodeEncoding();
             // Zeros after the text mark its end for the reader.
-            byte[] temp = unicodeEncoding.GetBytes(data.InsertInfo);
+            byte[] temp = Encoding.Unicode.GetBytes(data.InsertInfo);
             for (int n = 0; n < temp.Length; n++)
             {
                 retVal[n] = temp[n];
